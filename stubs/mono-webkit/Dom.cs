@@ -38,7 +38,7 @@ namespace Mono.WebKit
         internal void Write(string text)
         {
             Parse(text);
-            window.Browser.RaiseLoad(url);
+            window.browser.RaiseLoad(url);
         }
 
         // WinForms makes its wrappers anew on every access, so each parsed node keeps one object of

@@ -104,7 +104,7 @@ namespace Mono.WebKit
 
     class Window : IWindow
     {
-        readonly WebBrowser browser;
+        internal readonly WebBrowser browser;
         readonly string name;
         internal Document document;
         readonly Items frames = new Items();
@@ -115,8 +115,6 @@ namespace Mono.WebKit
             this.name = name;
             Navigate(url);
         }
-
-        internal WebBrowser Browser { get { return browser; } }
 
         // Loads about:blank or a local file, given as a path or a file: URI, with a child window for
         // each iframe, named by its name attribute and loaded from its src relative to the page.
