@@ -67,6 +67,13 @@ namespace EditorTests
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Tree, new object[] { EventArgs.Empty });
         }
 
+        // Mono's file dialog: types the path into its file name box and presses Open or Save.
+        static void Choose(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)dialog.AcceptButton).PerformClick();
+        }
+
         string Write(string name, string text)
         {
             string path = Path.Combine(folder, name);
@@ -91,7 +98,9 @@ namespace EditorTests
         public void AFileOpenedFromTheTreeIsSavedAndRenamedFromTheNameBox()
         {
             string page = Write("page.html", "<p>hello</p>");
+            Directory.CreateDirectory(Path.Combine(folder, "empty"));
             TreeNode node = Reveal(page);
+            TreeNode empty = node.Parent.Nodes.Cast<TreeNode>().First(n => n.Text == "empty");
             DoubleClick(node);
             Assert.Equal("<p>hello</p>", Editor.InnerHtml);
             Assert.Equal("page", NameBox.Text);
@@ -101,6 +110,19 @@ namespace EditorTests
             PressPageButton("btnsave");
             Assert.False(File.Exists(page));
             Assert.Equal("<p>edited</p>", File.ReadAllText(Path.Combine(folder, "renamed.html")));
+            Assert.Equal("renamed.html", node.Text);
+
+            // An empty folder does not become the save target.
+            DoubleClick(empty);
+            Editor.InnerHtml = "<p>kept</p>";
+            PressPageButton("btnsave");
+            Assert.Equal("<p>kept</p>", File.ReadAllText(Path.Combine(folder, "renamed.html")));
+
+            // Save as under a new name leaves the open file and its tree node as they were.
+            Editor.InnerHtml = "<p>copy</p>";
+            Ui.WithWindows(() => Ui.Click(main, "mSaveOther"), dialog => Choose(dialog, Path.Combine(folder, "copy.html")));
+            Assert.Equal("<p>copy</p>", File.ReadAllText(Path.Combine(folder, "copy.html")));
+            Assert.Equal("<p>kept</p>", File.ReadAllText(Path.Combine(folder, "renamed.html")));
             Assert.Equal("renamed.html", node.Text);
         }
 
@@ -117,6 +139,15 @@ namespace EditorTests
             Assert.Equal("编辑器内容已经修改，是否保存？", question);
             Assert.Equal("<p>changed</p>", File.ReadAllText(first));
             Assert.Equal("<p>second</p>", Editor.InnerHtml);
+
+            string third = Write("third.html", "<p>third</p>");
+            Editor.InnerHtml = "<p>changed again</p>";
+            Ui.WithWindows(() => Ui.Click(main, "mQuickOpenFile"),
+                dialog => Choose(dialog, third),
+                box => { question = Ui.MessageText(box); Ui.Press(box, "OK"); });
+            Assert.Equal("编辑器内容已经修改，是否保存？", question);
+            Assert.Equal("<p>changed again</p>", File.ReadAllText(Path.Combine(folder, "second.html")));
+            Assert.Equal("<p>third</p>", Editor.InnerHtml);
         }
 
         [Fact]

@@ -189,17 +189,17 @@ namespace HTMLEditor
             {
                 return;
             }
-            selectedfilepath = trenode.Tag.ToString();
-            FileInfo fi = new FileInfo(selectedfilepath);
+            FileInfo fi = new FileInfo(trenode.Tag.ToString());
             if ((fi.Attributes & FileAttributes.Directory) != 0)
             {
                 return;
             }
             try
             {
-                loadfile(selectedfilepath);
-                // The node is remembered only after the load succeeds, so a failed load leaves the
-                // previous node as the rename target.
+                loadfile(trenode.Tag.ToString());
+                // The path and node are taken only after the load succeeds, so a failed load leaves
+                // the previous file as the save and rename target.
+                selectedfilepath = trenode.Tag.ToString();
                 oldselectednode = trenode;
             }
             catch (Exception ex)
@@ -326,10 +326,16 @@ namespace HTMLEditor
                 
                 textFileName.Text = newfilename;
             }
-            // If the name box differs from the saved file's name, the file is moved within the
-            // same folder and keeps its extension. For example, C:\site\a.html with "b" in the box
-            // becomes C:\site\b.html. File.Move throws if that target already exists.
-            if (newfilename!=textFileName.Text)
+            // After this save and the rename below, the open file bears the name in the box.
+            if (filepath == selectedfilepath)
+            {
+                this.oldfilename = textFileName.Text;
+            }
+            // If the name box differs from the name of the open file just saved (not a "save as"
+            // copy), the file is moved within the same folder and keeps its extension. For
+            // example, C:\site\a.html with "b" in the box becomes C:\site\b.html. File.Move throws
+            // if that target already exists.
+            if (newfilename!=textFileName.Text && filepath == selectedfilepath)
             {
                 string newfilepath = System.IO.Path.GetDirectoryName(filepath) + "\\" + textFileName.Text + System.IO.Path.GetExtension(filepath);
                 File.Move(filepath, newfilepath);
@@ -395,6 +401,17 @@ namespace HTMLEditor
             dlg.RestoreDirectory = true;
             if (dlg.ShowDialog() == DialogResult.OK)
             {
+                if (selectedfilepath!="")
+                {
+                    string newcontent = webBrowser1.Document.Window.Frames["Composition"].Document.Body.InnerHtml;
+                    if (oldcontent!=newcontent || oldfilename!=textFileName.Text)
+                    {
+                        if (MessageBox.Show("编辑器内容已经修改，是否保存？","提醒",MessageBoxButtons.OKCancel)==DialogResult.OK)
+                        {
+                            savefile(null, null);
+                        }
+                    }
+                }
                 // Clearing these lets loadfile take the dialog's path. It also keeps a later
                 // rename from relabelling an unrelated tree node.
                 selectedfilepath = "";
@@ -420,7 +437,7 @@ namespace HTMLEditor
             this.oldfilename = filename;
             this.textFileName.Text = filename;
 
-            // The double-click path sets selectedfilepath before calling this, so it is not
+            // The double-click path sets selectedfilepath itself once this returns, so it is not
             // overwritten here.
             if (selectedfilepath == "")
             {
