@@ -189,6 +189,12 @@ namespace EditorTests
             Assert.Equal("", main.selectedfilepath);
             Assert.Null(main.oldselectednode);
 
+            // The page is saved under the name chosen in the dialog, not the one left in the name box.
+            Ui.WithWindows(() => PressPageButton("btnsave"), dialog => Choose(dialog, Path.Combine(folder, "web.html")));
+            Assert.Equal("<p>from the web</p>", File.ReadAllText(Path.Combine(folder, "web.html")));
+            Assert.Equal("<p>file</p>", File.ReadAllText(Path.Combine(folder, "page.html")));
+            Assert.Equal("web", NameBox.Text);
+
             Ui.WithWindows(() => Ui.Click(main, "mOpenUrl"),
                 dialog =>
                 {

@@ -312,11 +312,13 @@ namespace HTMLEditor
             oldcontent = content;
             sw.Close();
 
-            // selectedfilepath is set only when it is empty. After "save as" on an open file,
-            // later saves still go to the original path.
+            // selectedfilepath is set only when it is empty, and a new document then takes the
+            // name chosen in the dialog. After "save as" on an open file, later saves still go to
+            // the original path.
             if (selectedfilepath == "")
             {
                 selectedfilepath = filepath;
+                textFileName.Text = System.IO.Path.GetFileNameWithoutExtension(filepath);
             }
             string newfilename = System.IO.Path.GetFileNameWithoutExtension(filepath);
             // An empty name box is filled from the path first, so the rename step never builds a
