@@ -46,7 +46,7 @@ namespace HTMLEditor
             this.webBrowser1 = new System.Windows.Forms.WebBrowser();
             this.textFileName = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.mChekUpdate = new System.Windows.Forms.ToolStripMenuItem();
+            this.mCheckUpdate = new System.Windows.Forms.ToolStripMenuItem();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -114,7 +114,7 @@ namespace HTMLEditor
             this.mSaveFile.Name = "mSaveFile";
             this.mSaveFile.Size = new System.Drawing.Size(146, 22);
             this.mSaveFile.Text = "保存文件";
-            this.mSaveFile.Click += new System.EventHandler(this.保ToolStripMenuItem_Click);
+            this.mSaveFile.Click += new System.EventHandler(this.mSaveFile_Click);
             // 
             // mSaveOther
             // 
@@ -156,7 +156,7 @@ namespace HTMLEditor
             // 
             this.mHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mAbout,
-            this.mChekUpdate,
+            this.mCheckUpdate,
             this.mUseHelp,
             this.mVisitHomePage});
             this.mHelp.Name = "mHelp";
@@ -219,7 +219,7 @@ namespace HTMLEditor
             this.mBeian.Name = "mBeian";
             this.mBeian.Size = new System.Drawing.Size(182, 22);
             this.mBeian.Text = "备案批量查询工具";
-            this.mBeian.Click += new System.EventHandler(this.备案批量查询工具ToolStripMenuItem_Click);
+            this.mBeian.Click += new System.EventHandler(this.mBeian_Click);
             // 
             // mPR
             // 
@@ -288,12 +288,12 @@ namespace HTMLEditor
             this.label1.TabIndex = 4;
             this.label1.Text = "文件名：";
             // 
-            // mChekUpdate
+            // mCheckUpdate
             // 
-            this.mChekUpdate.Name = "mChekUpdate";
-            this.mChekUpdate.Size = new System.Drawing.Size(152, 22);
-            this.mChekUpdate.Text = "检查更新";
-            this.mChekUpdate.Click += new System.EventHandler(this.mChekUpdate_Click);
+            this.mCheckUpdate.Name = "mCheckUpdate";
+            this.mCheckUpdate.Size = new System.Drawing.Size(152, 22);
+            this.mCheckUpdate.Text = "检查更新";
+            this.mCheckUpdate.Click += new System.EventHandler(this.mCheckUpdate_Click);
             // 
             // timer1
             // 
@@ -353,7 +353,7 @@ namespace HTMLEditor
         private System.Windows.Forms.ToolStripMenuItem mLinks;
         private System.Windows.Forms.ToolStripMenuItem mViewCode;
         private System.Windows.Forms.ToolStripMenuItem mOpenUrl;
-        private System.Windows.Forms.ToolStripMenuItem mChekUpdate;
+        private System.Windows.Forms.ToolStripMenuItem mCheckUpdate;
         private System.Windows.Forms.Timer timer1;
     }
 }

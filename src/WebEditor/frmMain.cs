@@ -12,7 +12,7 @@ namespace HTMLEditor
         {
             InitializeComponent();
             treeViewDirectory.BeginUpdate(); //装载磁盘驱动器目录
-            EnumDrivers();
+            EnumDrives();
             treeViewDirectory.EndUpdate();
             webBrowser1.IsWebBrowserContextMenuEnabled = false;
             // The page loaded here supplies the "Composition" frame and the buttons wired in
@@ -28,7 +28,7 @@ namespace HTMLEditor
         public TreeNode oldselectednode;
         public bool bhascheckversion = false;
         public string version = "1.1";
-        private void EnumDrivers()
+        private void EnumDrives()
         {
             TreeNode tn = new TreeNode();
             tn.Text = "我的电脑";
@@ -391,7 +391,7 @@ namespace HTMLEditor
                
         }
 
-        private void 保ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void mSaveFile_Click(object sender, EventArgs e)
         {
             savefile(null, null);
         }
@@ -538,7 +538,7 @@ namespace HTMLEditor
            
         }
 
-        private void 备案批量查询工具ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void mBeian_Click(object sender, EventArgs e)
         {
             BaseFunction.goURL("http://beian.webtools.example/?HTMLEditor"); 
         }
@@ -579,7 +579,7 @@ namespace HTMLEditor
             showurldialog(null,null);
         }
 
-        private void mChekUpdate_Click(object sender, EventArgs e)
+        private void mCheckUpdate_Click(object sender, EventArgs e)
         {
             string url = "";
             url = BaseFunction.newversion();
