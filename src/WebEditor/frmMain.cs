@@ -157,16 +157,16 @@ namespace HTMLEditor
 
         private void treeViewDirectory_DoubleClick(object sender, EventArgs e)
         {
-            TreeNode trenode = treeViewDirectory.SelectedNode;
+            TreeNode treenode = treeViewDirectory.SelectedNode;
 
-            if (trenode == null)
+            if (treenode == null)
             {
                 return;
             }
             // A node with children is treated as a directory, so double-clicking to expand it
             // never opens anything. Empty directories have no children, so they fall through to
             // the attribute check below.
-            if (trenode.Nodes.Count!=0)
+            if (treenode.Nodes.Count!=0)
             {
                 return;
             }
@@ -185,22 +185,22 @@ namespace HTMLEditor
                     }
                 }
             }
-            if (selectedfilepath == trenode.Tag.ToString())
+            if (selectedfilepath == treenode.Tag.ToString())
             {
                 return;
             }
-            FileInfo fi = new FileInfo(trenode.Tag.ToString());
+            FileInfo fi = new FileInfo(treenode.Tag.ToString());
             if ((fi.Attributes & FileAttributes.Directory) != 0)
             {
                 return;
             }
             try
             {
-                loadfile(trenode.Tag.ToString());
+                loadfile(treenode.Tag.ToString());
                 // The path and node are taken only after the load succeeds, so a failed load leaves
                 // the previous file as the save and rename target.
-                selectedfilepath = trenode.Tag.ToString();
-                oldselectednode = trenode;
+                selectedfilepath = treenode.Tag.ToString();
+                oldselectednode = treenode;
             }
             catch (Exception ex)
             {
@@ -216,8 +216,8 @@ namespace HTMLEditor
             if (e.Url.ToString()!= webBrowser1.Url.ToString()) return;
             // edit/index.html must contain elements with these names; each lookup takes the first
             // match.
-            HtmlElement h = webBrowser1.Document.All.GetElementsByName("btnsave")[0];
-            h.Click+=new HtmlElementEventHandler(savefile);
+            HtmlElement btnsave = webBrowser1.Document.All.GetElementsByName("btnsave")[0];
+            btnsave.Click+=new HtmlElementEventHandler(savefile);
             HtmlElement btnopen = this.webBrowser1.Document.All.GetElementsByName("btnopen")[0];
             btnopen.Click += new HtmlElementEventHandler(openfile);
             HtmlElement btnreplace = this.webBrowser1.Document.All.GetElementsByName("btnreplace")[0];
@@ -239,32 +239,32 @@ namespace HTMLEditor
         }
         private void showurldialog(object sender, HtmlElementEventArgs e)
         {
-            System.Windows.Forms.Form frmresult = Application.OpenForms["frmGetContentFromURL"];
-            if (frmresult == null)
+            System.Windows.Forms.Form frmopen = Application.OpenForms["frmGetContentFromURL"];
+            if (frmopen == null)
             {
-                frmGetContentFromURL frmresultd = new frmGetContentFromURL();
-                frmresultd.Owner = this;
-                frmresultd.ShowDialog(this);
+                frmGetContentFromURL dlg = new frmGetContentFromURL();
+                dlg.Owner = this;
+                dlg.ShowDialog(this);
             }
             else
             {
-                frmresult.Focus();
+                frmopen.Focus();
             }
         }
         private void showreplacedialog(object sender, HtmlElementEventArgs e)
         {
             // Forms are looked up by Form.Name. ShowDialog blocks, so the Focus branch is reached
             // only when a form of that name was opened some other way.
-            System.Windows.Forms.Form frmresult = Application.OpenForms["frmFindAndReplace"];
-            if (frmresult == null)
+            System.Windows.Forms.Form frmopen = Application.OpenForms["frmFindAndReplace"];
+            if (frmopen == null)
             {
-                frmFindAndReplace frmresultd = new frmFindAndReplace();
-                frmresultd.Owner = this;
-                frmresultd.ShowDialog(this);
+                frmFindAndReplace dlg = new frmFindAndReplace();
+                dlg.Owner = this;
+                dlg.ShowDialog(this);
             }
             else
             { 
-                frmresult.Focus();
+                frmopen.Focus();
             }
 
         }
