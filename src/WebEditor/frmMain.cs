@@ -461,24 +461,24 @@ namespace HTMLEditor
         private void presskey(object sender, HtmlElementEventArgs e)
         {
             // This if has no braces, so only the formatbutton call below is conditional.
-            if (e.KeyPressedCode.ToString() == "116")//f5  
+            if (e.KeyPressedCode == (int)Keys.F5)
 
 
                 webBrowser1.Document.All.GetElementsByName("formatbutton")[0].InvokeMember("onclick");
 
-            if (e.CtrlKeyPressed && e.KeyPressedCode.ToString() == "82")//ctrl+R
+            if (e.CtrlKeyPressed && e.KeyPressedCode == (int)Keys.R)
             {
                 showreplacedialog(null, null);
                 // ReturnValue = false cancels the browser's own handling of the key combination.
                 e.ReturnValue = false;
             }
-            if (e.CtrlKeyPressed && e.KeyPressedCode.ToString() == "83")//ctrl+S
+            if (e.CtrlKeyPressed && e.KeyPressedCode == (int)Keys.S)
             {
                 savefile(null,null);
                 e.ReturnValue = false;
             }
             
-            if (e.CtrlKeyPressed && e.KeyPressedCode.ToString() == "79")//ctrl+o
+            if (e.CtrlKeyPressed && e.KeyPressedCode == (int)Keys.O)
             {
                 e.ReturnValue = false;
                 openfile(null, null);
