@@ -35,21 +35,17 @@ namespace HTMLEditor
             treeViewDirectory.Nodes.Add(tn);
             treeViewDirectory.SelectedNode = tn.FirstNode;
             System.IO.DriveInfo[] drives = System.IO.DriveInfo.GetDrives();
-            int x = 0;
             try
             {
                 foreach (DriveInfo drive in drives)//添加第一级节点---驱动器列表
                 {
 
-                    TreeNode newtreenode = new TreeNode(drive.Name.ToString());
+                    TreeNode newtreenode = new TreeNode(drive.Name);
                     newtreenode.Tag = drive.RootDirectory.FullName;
                     treeViewDirectory.Nodes[0].Nodes.Add(newtreenode);
-                    treeViewDirectory.Nodes[0].Nodes[x].Text = drive.Name.ToString();
                     // Each drive is filled one level deep so it shows an expand glyph. A drive
                     // whose folders cannot be listed is left without children.
                     ShowDirsAndFiles(newtreenode);
-
-                    x++;
                 }
             }
             catch (Exception)
@@ -421,9 +417,6 @@ namespace HTMLEditor
                 loadfile(dlg.FileName);
  
             }
-            else
-            { 
-            }
         }
         private void loadfile(string filepath)
         {
@@ -480,7 +473,6 @@ namespace HTMLEditor
             
             if (e.CtrlKeyPressed && e.KeyPressedCode == (int)Keys.O)
             {
-                e.ReturnValue = false;
                 openfile(null, null);
                 e.ReturnValue = false;
             }
@@ -581,8 +573,7 @@ namespace HTMLEditor
 
         private void mCheckUpdate_Click(object sender, EventArgs e)
         {
-            string url = "";
-            url = BaseFunction.newversion();
+            string url = BaseFunction.newversion();
             // An empty string from newversion means no newer version.
             if (url!="")
             {
