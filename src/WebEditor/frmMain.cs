@@ -308,26 +308,21 @@ namespace HTMLEditor
             oldcontent = content;
             sw.Close();
 
+            string newfilename = System.IO.Path.GetFileNameWithoutExtension(filepath);
             // selectedfilepath is set only when it is empty, and a new document then takes the
             // name chosen in the dialog. After "save as" on an open file, later saves still go to
             // the original path.
             if (selectedfilepath == "")
             {
                 selectedfilepath = filepath;
-                textFileName.Text = System.IO.Path.GetFileNameWithoutExtension(filepath);
+                textFileName.Text = newfilename;
             }
-            string newfilename = System.IO.Path.GetFileNameWithoutExtension(filepath);
             // An empty name box is filled from the path first, so the rename step never builds a
             // name with nothing before the extension.
             if (textFileName.Text=="")
             {
                 
                 textFileName.Text = newfilename;
-            }
-            // After this save and the rename below, the open file bears the name in the box.
-            if (filepath == selectedfilepath)
-            {
-                this.oldfilename = textFileName.Text;
             }
             // If the name box differs from the name of the open file just saved (not a "save as"
             // copy), the file is moved within the same folder and keeps its extension. For
@@ -338,11 +333,7 @@ namespace HTMLEditor
                 string newfilepath = System.IO.Path.GetDirectoryName(filepath) + "\\" + textFileName.Text + System.IO.Path.GetExtension(filepath);
                 File.Move(filepath, newfilepath);
                 this.oldfilename = textFileName.Text;
-                // Only retarget selectedfilepath when the renamed file is the one currently open.
-                if (selectedfilepath == filepath)
-                {
-                    selectedfilepath = newfilepath;
-                }
+                selectedfilepath = newfilepath;
                 // oldselectednode is null after a quick open, so the tree label changes only for
                 // files opened from the tree.
                 if (oldselectednode!=null)
@@ -351,6 +342,11 @@ namespace HTMLEditor
                     oldselectednode.Tag = newfilepath;
                     oldselectednode.Text=Path.GetFileName(newfilepath);                        
                 }
+            }
+            // A saved open file that needed no rename already bears the name in the box.
+            else if (filepath == selectedfilepath)
+            {
+                this.oldfilename = textFileName.Text;
             }
             
         }
